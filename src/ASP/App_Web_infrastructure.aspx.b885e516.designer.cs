@@ -26,7 +26,6 @@ namespace ASP {
             string[] dependencies;
             this.AppRelativeVirtualPath = "~/UI/Pages/Infrastructure.aspx";
             if ((ASP.ui_pages_infrastructure_aspx.@__initialized == false)) {
-                ASP.ui_pages_infrastructure_aspx.@__stringResource = this.ReadStringResource();
                 dependencies = new string[12];
                 dependencies[0] = "~/UI/Pages/Infrastructure.aspx";
                 dependencies[1] = "~/UI/UserControl/wuc-menu.ascx.cs";
@@ -157,7 +156,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent2(System.Web.UI.Control @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 618, true));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n  <section>\r\n    <div>\r\n    <div>\r\n    <p>\r\n        "));
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = this.@__BuildControllblInfraContent();
             @__parser.AddParsedSubObject(@__ctrl1);

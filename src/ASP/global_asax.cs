@@ -1,0 +1,5 @@
+namespace ASP {
+    
+    public class global_asax : global::System.Web.HttpApplication {
+    }
+}
